@@ -879,7 +879,7 @@ object DEC_SWITCH_ENC_OnChange_42 ( Object __EventInfo__ )
         CrestronString sModeString;
         // sModeString holds up to 10 ASCII characters. The longest suffix, " RS232", is 6
         // characters long.
-        sModeString  = new CrestronString( CrestronStringEncoding.eEncodingAscii, 10, this );
+        sModeString  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 10, this );
         
         
         __context__.SourceCodeLine = 339;
@@ -1065,7 +1065,7 @@ object FROM_DEVICE_OnChange_46 ( Object __EventInfo__ )
     {
         SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
         CrestronString sTemp;
-        sTemp  = new CrestronString( CrestronStringEncoding.eEncodingAscii, 256, this );
+        sTemp  = new CrestronString( CrestronStringEncoding.eEncodingASCII, 256, this );
         
         ushort iPointerFind = 0;
         
