@@ -150,7 +150,7 @@ object CREATE_VIDEOWALL_PRESET_OnChange_3(Object __EventInfo__)
         if ( Functions.TestForTrue  ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt ( CREATE_VIDEOWALL_PRESET  .UshortValue > 0 ) ) && Functions.TestForTrue ( Functions.BoolToInt ( CREATE_VIDEOWALL_PRESET  .UshortValue < 10 ) ) ) ) ) 
             { 
             __context__.SourceCodeLine = 147;
-            TO_DEVICE  .UpdateValue ( "DELETE WALL HANDLE " + Functions.ItoA (  (int) ( VW_HANDLER .Value ) ) + "\r\n"  ) ; 
+            TO_DEVICE  .UpdateValue ( "CREATE WALL " + Functions.ItoA (  (int) ( VW_HANDLER .Value ) ) + " PRESET " + Functions.ItoA (  (int) ( CREATE_VIDEOWALL_PRESET  .UshortValue ) ) + "\r\n"  ) ; 
             } 
         
         
