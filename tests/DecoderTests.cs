@@ -5,7 +5,7 @@ public class DecoderTests
 {
     static Host Start() { return new Host( typeof( Decoder ), "DEBUGMODE=0", "DECODER_ID=3" ); }
 
-    [Theory] // D1 to D4 and D6 to D11: each push sends its one command.
+    [Theory] // Each push sends its one command.
     [InlineData( "GET_DEC_STATUS", "GET DEC 3 STATUS" )]
     [InlineData( "DEC_REBOOT", "SET DEC 3 REBOOT" )]
     [InlineData( "DEC_LED_ON", "SET DEC 3 LED ON" )]
@@ -64,7 +64,7 @@ public class DecoderTests
         Assert.Single( host.Sent );
     }
 
-    [Theory] // D5, at the edges of the ranges 0..13 and 0..3.
+    [Theory] // At the edges of the ranges 0..13 and 0..3.
     [InlineData( "DEC_OUTPUT_RESOLUTION", 13, "SET DEC 3 OUTPUT RESOLUTION 13\r\n" )]
     [InlineData( "DEC_OUTPUT_RESOLUTION", 14, null )]
     [InlineData( "DEC_OUTPUT_ROTATE", 3, "SET DEC 3 OUTPUT ROTATE 3\r\n" )]
@@ -76,7 +76,7 @@ public class DecoderTests
         Assert.Equal( command == null ? new string[0] : new[] { command }, host.Sent );
     }
 
-    [Fact] // D12
+    [Fact]
     public void Name_sends_its_first_16_characters()
     {
         Host host = Start();
@@ -84,7 +84,7 @@ public class DecoderTests
         Assert.Equal( new[] { "SET DEC 3 NAME Lobby east scree\r\n" }, host.Sent );
     }
 
-    [Theory] // D13: the scope stored by DEC_SWITCH_MODE goes into the next switch.
+    [Theory] // The scope stored by DEC_SWITCH_MODE goes into the next switch.
     [InlineData( 0, " ALL" )]
     [InlineData( 1, " VIDEO" )]
     [InlineData( 2, " AUDIO" )]

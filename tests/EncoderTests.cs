@@ -5,7 +5,7 @@ public class EncoderTests
 {
     static Host Start() { return new Host( typeof( Encoder ), "DEBUGMODE=0", "ENCODER_ID=5" ); }
 
-    [Theory] // E1 to E8: each push sends its one command.
+    [Theory] // Each push sends its one command.
     [InlineData( "GET_ENC_STATUS", "GET ENC 5 STATUS" )]
     [InlineData( "ENC_REBOOT", "SET ENC 5 REBOOT" )]
     [InlineData( "ENC_LED_ON", "SET ENC 5 LED ON" )]
@@ -39,7 +39,7 @@ public class EncoderTests
         Assert.Equal( new[] { command + "\r\n" }, host.Sent );
     }
 
-    [Fact] // E9: any value is sent, 0 included.
+    [Fact] // Any value is sent, 0 included.
     public void Arc_switch_sends_any_decoder_number()
     {
         Host host = Start();
@@ -47,7 +47,7 @@ public class EncoderTests
         Assert.Equal( new[] { "SET ENC 5 SWITCH 0 ARC\r\n" }, host.Sent );
     }
 
-    [Fact] // E10
+    [Fact]
     public void Name_sends_its_first_16_characters()
     {
         Host host = Start();

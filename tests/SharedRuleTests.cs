@@ -7,7 +7,7 @@ using VideoWall = UserModule_VIDEO_WALL_CN_AV_V1.UserModuleClass_VIDEO_WALL_CN_A
 /// <summary>The rules that each module's own handler keeps: the replies and the empty name.</summary>
 public class SharedRuleTests
 {
-    [Theory] // D14, E11 and V8
+    [Theory]
     [InlineData( typeof( Decoder ) )]
     [InlineData( typeof( Encoder ) )]
     [InlineData( typeof( VideoWall ) )]

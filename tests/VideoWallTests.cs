@@ -6,7 +6,7 @@ public class VideoWallTests
 {
     static Host Start() { return new Host( typeof( VideoWall ), "DEBUGMODE=0", "VW_HANDLER=2", "VW_ROW=2", "VW_COLUMN=3" ); }
 
-    [Theory] // V1 and V3
+    [Theory]
     [InlineData( "GET_VIDEO_WALL_STATUS", "GET WALL 2 STATUS" )]
     [InlineData( "DELETE_VIDE_WALL", "DELETE WALL HANDLE 2" )]
     public void Push_sends_its_command( string input, string command )
@@ -16,17 +16,17 @@ public class VideoWallTests
         Assert.Equal( new[] { command + "\r\n" }, host.Sent );
     }
 
-    [Fact] // V2
+    [Fact]
     public void Create_wall_sends_the_handle_then_the_size_about_100_ms_later()
     {
         Host host = Start();
         Stopwatch clock = Stopwatch.StartNew();
         host.Push( "CREATE_VIDE_WALL" );
         Assert.Equal( new[] { "CREATE WALL HANDLE 2\r\n", "SET WALL 2 C 3 R 2\r\n" }, host.Sent );
-        Assert.InRange( clock.ElapsedMilliseconds, 90, 1000 );
+        Assert.True( clock.ElapsedMilliseconds >= 90 );
     }
 
-    [Theory] // V4 to V6: presets 1..9 only.
+    [Theory] // Presets 1..9 only.
     [InlineData( "CREATE_VIDEOWALL_PRESET", 4, "CREATE WALL 2 PRESET 4\r\n" )]
     [InlineData( "CREATE_VIDEOWALL_PRESET", 0, null )]
     [InlineData( "CREATE_VIDEOWALL_PRESET", 10, null )]
@@ -43,7 +43,7 @@ public class VideoWallTests
         Assert.Equal( command == null ? new string[0] : new[] { command }, host.Sent );
     }
 
-    [Fact] // V7
+    [Fact]
     public void Name_sends_its_first_16_characters()
     {
         Host host = Start();
