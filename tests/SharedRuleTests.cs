@@ -11,11 +11,11 @@ public class SharedRuleTests
     [InlineData( typeof( Decoder ) )]
     [InlineData( typeof( Encoder ) )]
     [InlineData( typeof( VideoWall ) )]
-    public void Replies_print_each_line_and_drop_the_text_after_the_last(Type module)
+    public void Replies_print_each_line_and_join_a_reply_split_in_two(Type module)
     {
         Host host = new Host( module, "DEBUGMODE=1" );
         string printed = host.Printed( "FROM_DEVICE", "OK\r\nERR\r\nPA", "RT\r\n" );
-        Assert.Equal( "[From_Device]str = OK\r\n\r\n[From_Device]str = ERR\r\n\r\n[From_Device]str = RT\r\n\r\n", printed );
+        Assert.Equal( "[From_Device]str = OK\r\n\r\n[From_Device]str = ERR\r\n\r\n[From_Device]str = PART\r\n\r\n", printed );
         Assert.Empty( host.Sent );
     }
 

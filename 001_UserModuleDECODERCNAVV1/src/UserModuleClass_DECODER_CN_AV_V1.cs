@@ -1100,14 +1100,6 @@ object FROM_DEVICE_OnChange_46 ( Object __EventInfo__ )
             __context__.SourceCodeLine = 399;
             }
         
-        // Any text after the last CR LF is dropped here rather than kept for the next change. A
-        // reply that arrives in two pieces therefore loses its first piece.
-        __context__.SourceCodeLine = 408;
-        if ( Functions.TestForTrue  ( ( Functions.BoolToInt (Functions.Length( FROM_DEVICE ) > 0))  ) ) 
-            { 
-            __context__.SourceCodeLine = 410;
-            Functions.ClearBuffer ( FROM_DEVICE ) ; 
-            } 
         
         
     }

@@ -610,7 +610,7 @@ namespace UserModule_ENCODER_CN_AV_V1
             __context__.SourceCodeLine = 272;
             // Functions.Find returns the 1-based position of the first "\r\n" in FROM_DEVICE, or 0
             // when no full line has arrived yet. A zero result skips the loop, so a partial reply
-            // is left for the tail check below.
+            // stays in FROM_DEVICE until the rest of it arrives.
             _lvCr = (ushort) ( Functions.Find( "\r\n" , FROM_DEVICE ) ) ; 
             __context__.SourceCodeLine = 273;
             while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( _lvCr > 0 ))  ) ) 
@@ -637,20 +637,11 @@ namespace UserModule_ENCODER_CN_AV_V1
                 __context__.SourceCodeLine = 278;
                 // The search is repeated after each removal because several replies can arrive in
                 // one change event. Without it, only the first line per event would be taken out,
-                // and the rest would wait for the next event or be dropped by the clear below.
+                // and the rest would wait for the next event.
                 _lvCr = (ushort) ( Functions.Find( "\r\n" , FROM_DEVICE ) ) ; 
                 __context__.SourceCodeLine = 273;
                 } 
             
-            __context__.SourceCodeLine = 282;
-            // Any bytes left here have no trailing "\r\n". They are discarded rather than kept for
-            // the next event, so a reply split across two deliveries loses its first half, and the
-            // second half is read as a line of its own.
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( FROM_DEVICE ) > 0 ))  ) ) 
-                { 
-                __context__.SourceCodeLine = 284;
-                Functions.ClearBuffer ( FROM_DEVICE ) ; 
-                }
             
             
         }
@@ -781,7 +772,7 @@ namespace UserModule_ENCODER_CN_AV_V1
         m_StringOutputList.Add( TO_DEVICE__AnalogSerialOutput__, TO_DEVICE );
         
         // FROM_DEVICE is a 4096-byte BufferInput. Incoming data accumulates in it until
-        // FROM_DEVICE_OnChange_28 removes whole lines or clears the remainder.
+        // FROM_DEVICE_OnChange_28 removes whole lines.
         FROM_DEVICE = new Crestron.Logos.SplusObjects.BufferInput( FROM_DEVICE__AnalogSerialInput__, 4096, this );
         m_StringInputList.Add( FROM_DEVICE__AnalogSerialInput__, FROM_DEVICE );
         

@@ -287,14 +287,6 @@ object FROM_DEVICE_OnChange_7(Object __EventInfo__)
             __context__.SourceCodeLine = 180;
             } 
         
-        __context__.SourceCodeLine = 189;
-        // Any text still left after the loop has no CRLF, such as "PA" above, and is dropped here
-        // rather than kept for the next change. Up to 4096 bytes can accumulate between changes.
-        if ( Functions.TestForTrue  ( Functions.BoolToInt ( Functions.Length( FROM_DEVICE ) > 0 )  ) ) 
-            { 
-            __context__.SourceCodeLine = 191;
-            Functions.ClearBuffer ( FROM_DEVICE ) ; 
-            } 
         
         
     }
