@@ -601,44 +601,44 @@ namespace UserModule_ENCODER_CN_AV_V1
         try
         {
             SplusExecutionContext __context__ = SplusThreadStartCode(__SignalEventArg__);
-            CrestronString @str;
-            @str  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
+            CrestronString str;
+            str  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 256, this );
             
-            ushort _lvCr = 0;
+            ushort endIndex = 0;
             
             
             __context__.SourceCodeLine = 272;
             // Functions.Find returns the 1-based position of the first "\r\n" in FROM_DEVICE, or 0
             // when no full line has arrived yet. A zero result skips the loop, so a partial reply
             // stays in FROM_DEVICE until the rest of it arrives.
-            _lvCr = (ushort) ( Functions.Find( "\r\n" , FROM_DEVICE ) ) ; 
+            endIndex = (ushort) ( Functions.Find( "\r\n" , FROM_DEVICE ) ) ; 
             __context__.SourceCodeLine = 273;
-            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( _lvCr > 0 ))  ) ) 
+            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( endIndex > 0 ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 274;
                 // Remove takes everything up to and including the delimiter found at position
-                // _lvCr out of FROM_DEVICE, so the buffer shrinks on each pass and the loop ends
+                // endIndex out of FROM_DEVICE, so the buffer shrinks on each pass and the loop ends
                 // once no "\r\n" is left. For example, with "OK\r\nERR\r\n" buffered, the first
                 // pass yields "OK\r\n" and leaves "ERR\r\n". The extracted line still carries its
                 // "\r\n". str holds at most 256 characters, so a longer line is cut short at that
                 // size.
-                @str  .UpdateValue ( Functions.Remove ( "\r\n" , FROM_DEVICE ,  (int) ( _lvCr ) )  ) ; 
+                str  .UpdateValue ( Functions.Remove ( "\r\n" , FROM_DEVICE ,  (int) ( endIndex ) )  ) ; 
                 __context__.SourceCodeLine = 276;
                 if ( Functions.TestForTrue  ( ( DEBUGMODE  .Value)  ) ) 
                     { 
                     __context__.SourceCodeLine = 276;
                     // Because str still ends in "\r\n", each debug line ends with two line breaks
                     // in the console output.
-                    Print ( "[From_Device]str = {0}\r\n", @str) ; 
+                    Print ( "[From_Device]str = {0}\r\n", str) ; 
                     }
                 
                 __context__.SourceCodeLine = 277;
-                Functions.ClearBuffer ( @str ) ; 
+                Functions.ClearBuffer ( str ) ; 
                 __context__.SourceCodeLine = 278;
                 // The search is repeated after each removal because several replies can arrive in
                 // one change event. Without it, only the first line per event would be taken out,
                 // and the rest would wait for the next event.
-                _lvCr = (ushort) ( Functions.Find( "\r\n" , FROM_DEVICE ) ) ; 
+                endIndex = (ushort) ( Functions.Find( "\r\n" , FROM_DEVICE ) ) ; 
                 __context__.SourceCodeLine = 273;
                 } 
             
